@@ -33,7 +33,7 @@ public class Tests : LeaderboardListener, PictureCallBacks, SignInCallBacks
 		Numbered<WaterQuality>("Low Medium High");
 	}
 
-	// The game.s side.
+	// The game's side.
 	List<object> heard = new();
 	void LeaderboardListener.scoreSubmitted( bool highScore ) => heard.Add(highScore);
 	void PictureCallBacks.CurrentUserPictureLoaded( Texture2D tex ) => heard.Add(tex);
